@@ -7,7 +7,6 @@ using System.Threading;
 namespace UnityEngine {
 
 	public class MonoBehaviour {
-
 		public void Invoke (string methodName, float time){
 			Thread.Sleep ((int)(time * 1000));
 			SendMessage (methodName);
@@ -25,8 +24,8 @@ namespace UnityEngine {
 		public bool activeSelf = true;
 
 		public GameObject (){ objects.Add (this); }
-
 		public void SetActive (bool value){ activeSelf = value; }
+
 		public T AddComponent<T> () where T : MonoBehaviour, new() {
 			T component = new T ();
 			components.Add (component);
